@@ -107,6 +107,7 @@ namespace Zyly.Tests
                 Assert.False(s.Group.Enabled);
                 Assert.Equal("", s.Opis.Text);
             });
+            Assert.Equal("Kończyna dolna prawa", c.Page3P.KonczynaLabel.Text);
             Assert.Equal("", c.Page9.Komentarz.Text);
             Assert.Equal(User.Current.Podpis, c.Page9.BadanieWykonalCombo.Text);
         }
