@@ -10,7 +10,7 @@ namespace Lormebex.Zyly
     /// </summary>
     public class ZylyControl : System.Windows.Forms.UserControl
     {
-        public System.Windows.Forms.Panel Strony;
+        private System.Windows.Forms.Panel Strony;
         public Page1 Page1;
         public Page2 Page2;
         public Page3 Page3;

@@ -26,7 +26,7 @@ namespace Zyly.Tests
             public string Key;
         }
 
-        private static Segment S(CheckBox check, GroupBox group, Control segment, string obKey, string key)
+        private static Segment SegmentOf(CheckBox check, GroupBox group, Control segment, string obKey, string key)
         {
             return new Segment { Check = check, Group = group, Opis = (TextBox)segment.Controls[0], ObKey = obKey, Key = key };
         }
@@ -35,34 +35,34 @@ namespace Zyly.Tests
         {
             return new[]
             {
-                S(c.Page2.ZylaCheck, c.Page2.ZylaGroup, c.Page2.ZylaGlowna, Z.ZYLA_GLOWNA_OB_KEY, Z.ZYLA_GLOWNA_KEY),
-                S(c.Page3.ZylaCheck, c.Page3.ZylaGroup, c.Page3.ZylaBiodrowaWspolna, Z.ZYLA_BIODR_WSPOL_L_OB_KEY, Z.ZYLA_BIODR_WSPOL_L_KEY),
-                S(c.Page3.ZylaZewCheck, c.Page3.ZylaZewGroup, c.Page3.zylaBiodrowaZewnetrzna, Z.ZYLA_BIODR_ZEW_L_OB_KEY, Z.ZYLA_BIODR_ZEW_L_KEY),
-                S(c.Page3.ZylaUdowaCheck, c.Page3.ZylaUdowaGroup, c.Page3.ZylaUdowaWspolna, Z.ZYLA_UDOWA_WSPOL_L_OB_KEY, Z.ZYLA_UDOWA_WSPOL_L_KEY),
-                S(c.Page4.ZylaCheck, c.Page4.ZylaGroup, c.Page4.ZylaUdowaPowierzchowna, Z.ZYLA_UDOWA_POW_L_OB_KEY, Z.ZYLA_UDOWA_POW_L_KEY),
-                S(c.Page4.ZylaGlebCheck, c.Page4.ZylaGlebGroup, c.Page4.ZylaUdowaGleboka, Z.ZYLA_GLEB_L_OB_KEY, Z.ZYLA_GLEB_L_KEY),
-                S(c.Page5.ZylaPodkolanowaCheck, c.Page5.ZylaPodkolanowaGroup, c.Page5.ZylaPodkolanowa, Z.ZYLA_PODK_L_OB_KEY, Z.ZYLA_PODK_L_KEY),
-                S(c.Page5.ZylyPiszczeloweCheck, c.Page5.ZylyPiszczeloweGroup, c.Page5.ZylyPiszczeloweTylne, Z.ZYLA_PISZCZ_T_L_OB_KEY, Z.ZYLA_PISZCZ_T_L_KEY),
-                S(c.Page6.ZylaPiszczeloweCheck, c.Page6.ZylaPiszczelowegroup, c.Page6.ZylyPiszczelowePrzednie, Z.ZYLA_PISZCZ_P_L_OB_KEY, Z.ZYLA_PISZCZ_P_L_KEY),
-                S(c.Page6.ZylyStrzalkoweCheck, c.Page6.ZylyStrzalkoweGroup, c.Page6.ZylyStrzalkowe, Z.ZYLA_STRZALK_L_OB_KEY, Z.ZYLA_STRZALK_L_KEY),
-                S(c.Page7.ZatokiBrzuchCheck, c.Page7.ZatokiBrzuchGroup, c.Page7.ZatokiBrzuch, Z.ZATOKI_BRZUCH_L_OB_KEY, Z.ZATOKI_BRZUCH_L_KEY),
-                S(c.Page7.ZatokiPlaszczCheck, c.Page7.ZatokiPlaszczGroup, c.Page7.ZatokiPlaszcz, Z.ZATOKI_PLA_L_OB_KEY, Z.ZATOKI_PLA_L_KEY),
-                S(c.Page8.ZylaOdpiszCheck, c.Page8.ZylaOdpiszczGroup, c.Page8.ZylaOdpiszczelowaWielka, Z.ZYLA_ODPISZCZ_L_OB_KEY, Z.ZYLA_ODPISZCZ_L_KEY),
-                S(c.Page8.ZylaOdstrzalkowaCheck, c.Page8.ZylaOdstrzalkowaGroup, c.Page8.ZylaOdstrzlkowa, Z.ZYLA_ODSTRZ_L_OB_KEY, Z.ZYLA_ODSTRZ_L_KEY),
-                S(c.Page3P.ZylaCheck, c.Page3P.ZylaGroup, c.Page3P.ZylaBiodrowaWspolna, Z.ZYLA_BIODR_WSPOL_P_OB_KEY, Z.ZYLA_BIODR_WSPOL_P_KEY),
-                S(c.Page3P.ZylaZewCheck, c.Page3P.ZylaZewGroup, c.Page3P.zylaBiodrowaZewnetrzna, Z.ZYLA_BIODR_ZEW_P_OB_KEY, Z.ZYLA_BIODR_ZEW_P_KEY),
-                S(c.Page3P.ZylaUdowaCheck, c.Page3P.ZylaUdowaGroup, c.Page3P.ZylaUdowaWspolna, Z.ZYLA_UDOWA_WSPOL_P_OB_KEY, Z.ZYLA_UDOWA_WSPOL_P_KEY),
-                S(c.Page4P.ZylaCheck, c.Page4P.ZylaGroup, c.Page4P.ZylaUdowaPowierzchowna, Z.ZYLA_UDOWA_POW_P_OB_KEY, Z.ZYLA_UDOWA_POW_P_KEY),
-                S(c.Page4P.ZylaGlebCheck, c.Page4P.ZylaGlebGroup, c.Page4P.ZylaUdowaGleboka, Z.ZYLA_GLEB_P_OB_KEY, Z.ZYLA_GLEB_P_KEY),
-                S(c.Page5P.ZylaPodkolanowaCheck, c.Page5P.ZylaPodkolanowaGroup, c.Page5P.ZylaPodkolanowa, Z.ZYLA_PODK_P_OB_KEY, Z.ZYLA_PODK_P_KEY),
-                S(c.Page5P.ZylyPiszczeloweCheck, c.Page5P.ZylyPiszczeloweGroup, c.Page5P.ZylyPiszczeloweTylne, Z.ZYLA_PISZCZ_T_P_OB_KEY, Z.ZYLA_PISZCZ_T_P_KEY),
-                S(c.Page6P.ZylaPiszczeloweCheck, c.Page6P.ZylaPiszczelowegroup, c.Page6P.ZylyPiszczelowePrzednie, Z.ZYLA_PISZCZ_P_P_OB_KEY, Z.ZYLA_PISZCZ_P_P_KEY),
-                S(c.Page6P.ZylyStrzalkoweCheck, c.Page6P.ZylyStrzalkoweGroup, c.Page6P.ZylyStrzalkowe, Z.ZYLA_STRZALK_P_OB_KEY, Z.ZYLA_STRZALK_P_KEY),
-                S(c.Page7P.ZatokiBrzuchCheck, c.Page7P.ZatokiBrzuchGroup, c.Page7P.ZatokiBrzuch, Z.ZATOKI_BRZUCH_P_OB_KEY, Z.ZATOKI_BRZUCH_P_KEY),
-                S(c.Page7P.ZatokiPlaszczCheck, c.Page7P.ZatokiPlaszczGroup, c.Page7P.ZatokiPlaszcz, Z.ZATOKI_PLA_P_OB_KEY, Z.ZATOKI_PLA_P_KEY),
-                S(c.Page8P.ZylaOdpiszCheck, c.Page8P.ZylaOdpiszczGroup, c.Page8P.ZylaOdpiszczelowaWielka, Z.ZYLA_ODPISZCZ_P_OB_KEY, Z.ZYLA_ODPISZCZ_P_KEY),
-                S(c.Page8P.ZylaOdstrzalkowaCheck, c.Page8P.ZylaOdstrzalkowaGroup, c.Page8P.ZylaOdstrzlkowa, Z.ZYLA_ODSTRZ_P_OB_KEY, Z.ZYLA_ODSTRZ_P_KEY),
-                S(c.Page9.PerforatoryCheck, c.Page9.PerforatoryGroup, c.Page9.Perforatory, Z.PERF_OB_KEY, Z.PERF_KEY),
+                SegmentOf(c.Page2.ZylaCheck, c.Page2.ZylaGroup, c.Page2.ZylaGlowna, Z.ZYLA_GLOWNA_OB_KEY, Z.ZYLA_GLOWNA_KEY),
+                SegmentOf(c.Page3.ZylaCheck, c.Page3.ZylaGroup, c.Page3.ZylaBiodrowaWspolna, Z.ZYLA_BIODR_WSPOL_L_OB_KEY, Z.ZYLA_BIODR_WSPOL_L_KEY),
+                SegmentOf(c.Page3.ZylaZewCheck, c.Page3.ZylaZewGroup, c.Page3.zylaBiodrowaZewnetrzna, Z.ZYLA_BIODR_ZEW_L_OB_KEY, Z.ZYLA_BIODR_ZEW_L_KEY),
+                SegmentOf(c.Page3.ZylaUdowaCheck, c.Page3.ZylaUdowaGroup, c.Page3.ZylaUdowaWspolna, Z.ZYLA_UDOWA_WSPOL_L_OB_KEY, Z.ZYLA_UDOWA_WSPOL_L_KEY),
+                SegmentOf(c.Page4.ZylaCheck, c.Page4.ZylaGroup, c.Page4.ZylaUdowaPowierzchowna, Z.ZYLA_UDOWA_POW_L_OB_KEY, Z.ZYLA_UDOWA_POW_L_KEY),
+                SegmentOf(c.Page4.ZylaGlebCheck, c.Page4.ZylaGlebGroup, c.Page4.ZylaUdowaGleboka, Z.ZYLA_GLEB_L_OB_KEY, Z.ZYLA_GLEB_L_KEY),
+                SegmentOf(c.Page5.ZylaPodkolanowaCheck, c.Page5.ZylaPodkolanowaGroup, c.Page5.ZylaPodkolanowa, Z.ZYLA_PODK_L_OB_KEY, Z.ZYLA_PODK_L_KEY),
+                SegmentOf(c.Page5.ZylyPiszczeloweCheck, c.Page5.ZylyPiszczeloweGroup, c.Page5.ZylyPiszczeloweTylne, Z.ZYLA_PISZCZ_T_L_OB_KEY, Z.ZYLA_PISZCZ_T_L_KEY),
+                SegmentOf(c.Page6.ZylaPiszczeloweCheck, c.Page6.ZylaPiszczelowegroup, c.Page6.ZylyPiszczelowePrzednie, Z.ZYLA_PISZCZ_P_L_OB_KEY, Z.ZYLA_PISZCZ_P_L_KEY),
+                SegmentOf(c.Page6.ZylyStrzalkoweCheck, c.Page6.ZylyStrzalkoweGroup, c.Page6.ZylyStrzalkowe, Z.ZYLA_STRZALK_L_OB_KEY, Z.ZYLA_STRZALK_L_KEY),
+                SegmentOf(c.Page7.ZatokiBrzuchCheck, c.Page7.ZatokiBrzuchGroup, c.Page7.ZatokiBrzuch, Z.ZATOKI_BRZUCH_L_OB_KEY, Z.ZATOKI_BRZUCH_L_KEY),
+                SegmentOf(c.Page7.ZatokiPlaszczCheck, c.Page7.ZatokiPlaszczGroup, c.Page7.ZatokiPlaszcz, Z.ZATOKI_PLA_L_OB_KEY, Z.ZATOKI_PLA_L_KEY),
+                SegmentOf(c.Page8.ZylaOdpiszCheck, c.Page8.ZylaOdpiszczGroup, c.Page8.ZylaOdpiszczelowaWielka, Z.ZYLA_ODPISZCZ_L_OB_KEY, Z.ZYLA_ODPISZCZ_L_KEY),
+                SegmentOf(c.Page8.ZylaOdstrzalkowaCheck, c.Page8.ZylaOdstrzalkowaGroup, c.Page8.ZylaOdstrzlkowa, Z.ZYLA_ODSTRZ_L_OB_KEY, Z.ZYLA_ODSTRZ_L_KEY),
+                SegmentOf(c.Page3P.ZylaCheck, c.Page3P.ZylaGroup, c.Page3P.ZylaBiodrowaWspolna, Z.ZYLA_BIODR_WSPOL_P_OB_KEY, Z.ZYLA_BIODR_WSPOL_P_KEY),
+                SegmentOf(c.Page3P.ZylaZewCheck, c.Page3P.ZylaZewGroup, c.Page3P.zylaBiodrowaZewnetrzna, Z.ZYLA_BIODR_ZEW_P_OB_KEY, Z.ZYLA_BIODR_ZEW_P_KEY),
+                SegmentOf(c.Page3P.ZylaUdowaCheck, c.Page3P.ZylaUdowaGroup, c.Page3P.ZylaUdowaWspolna, Z.ZYLA_UDOWA_WSPOL_P_OB_KEY, Z.ZYLA_UDOWA_WSPOL_P_KEY),
+                SegmentOf(c.Page4P.ZylaCheck, c.Page4P.ZylaGroup, c.Page4P.ZylaUdowaPowierzchowna, Z.ZYLA_UDOWA_POW_P_OB_KEY, Z.ZYLA_UDOWA_POW_P_KEY),
+                SegmentOf(c.Page4P.ZylaGlebCheck, c.Page4P.ZylaGlebGroup, c.Page4P.ZylaUdowaGleboka, Z.ZYLA_GLEB_P_OB_KEY, Z.ZYLA_GLEB_P_KEY),
+                SegmentOf(c.Page5P.ZylaPodkolanowaCheck, c.Page5P.ZylaPodkolanowaGroup, c.Page5P.ZylaPodkolanowa, Z.ZYLA_PODK_P_OB_KEY, Z.ZYLA_PODK_P_KEY),
+                SegmentOf(c.Page5P.ZylyPiszczeloweCheck, c.Page5P.ZylyPiszczeloweGroup, c.Page5P.ZylyPiszczeloweTylne, Z.ZYLA_PISZCZ_T_P_OB_KEY, Z.ZYLA_PISZCZ_T_P_KEY),
+                SegmentOf(c.Page6P.ZylaPiszczeloweCheck, c.Page6P.ZylaPiszczelowegroup, c.Page6P.ZylyPiszczelowePrzednie, Z.ZYLA_PISZCZ_P_P_OB_KEY, Z.ZYLA_PISZCZ_P_P_KEY),
+                SegmentOf(c.Page6P.ZylyStrzalkoweCheck, c.Page6P.ZylyStrzalkoweGroup, c.Page6P.ZylyStrzalkowe, Z.ZYLA_STRZALK_P_OB_KEY, Z.ZYLA_STRZALK_P_KEY),
+                SegmentOf(c.Page7P.ZatokiBrzuchCheck, c.Page7P.ZatokiBrzuchGroup, c.Page7P.ZatokiBrzuch, Z.ZATOKI_BRZUCH_P_OB_KEY, Z.ZATOKI_BRZUCH_P_KEY),
+                SegmentOf(c.Page7P.ZatokiPlaszczCheck, c.Page7P.ZatokiPlaszczGroup, c.Page7P.ZatokiPlaszcz, Z.ZATOKI_PLA_P_OB_KEY, Z.ZATOKI_PLA_P_KEY),
+                SegmentOf(c.Page8P.ZylaOdpiszCheck, c.Page8P.ZylaOdpiszczGroup, c.Page8P.ZylaOdpiszczelowaWielka, Z.ZYLA_ODPISZCZ_P_OB_KEY, Z.ZYLA_ODPISZCZ_P_KEY),
+                SegmentOf(c.Page8P.ZylaOdstrzalkowaCheck, c.Page8P.ZylaOdstrzalkowaGroup, c.Page8P.ZylaOdstrzlkowa, Z.ZYLA_ODSTRZ_P_OB_KEY, Z.ZYLA_ODSTRZ_P_KEY),
+                SegmentOf(c.Page9.PerforatoryCheck, c.Page9.PerforatoryGroup, c.Page9.Perforatory, Z.PERF_OB_KEY, Z.PERF_KEY),
             };
         }
 
@@ -177,13 +177,14 @@ namespace Zyly.Tests
         {
             ZylyModule module = NewModule();
             ZylyControl c = Pages(module);
+            Segment[] segments = Segments(c);
             c.Page1.Pacjent.Text = "Jan Kowalski";
-            Record(Segments(c)[0], "drożna");
-            Record(Segments(c).First(s => s.Key == Z.ZYLA_PODK_L_KEY), "refluks");
-            Record(Segments(c).First(s => s.Key == Z.ZYLA_ODSTRZ_L_KEY), "niewydolna");
-            Record(Segments(c).First(s => s.Key == Z.ZYLA_BIODR_WSPOL_P_KEY), "drożna");
-            Record(Segments(c).First(s => s.Key == Z.ZATOKI_PLA_P_KEY), "bez zmian");
-            Record(Segments(c).First(s => s.Key == Z.PERF_KEY), "niewydolne");
+            Record(segments[0], "drożna");
+            Record(segments.First(s => s.Key == Z.ZYLA_PODK_L_KEY), "refluks");
+            Record(segments.First(s => s.Key == Z.ZYLA_ODSTRZ_L_KEY), "niewydolna");
+            Record(segments.First(s => s.Key == Z.ZYLA_BIODR_WSPOL_P_KEY), "drożna");
+            Record(segments.First(s => s.Key == Z.ZATOKI_PLA_P_KEY), "bez zmian");
+            Record(segments.First(s => s.Key == Z.PERF_KEY), "niewydolne");
             c.Page9.Komentarz.Text = "Kontrola za rok.";
 
             Assert.Equal(
