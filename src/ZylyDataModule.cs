@@ -750,8 +750,8 @@ namespace Lormebex.Zyly
 						ZYLA_ODSTRZ_P_OB_KEY
 					))
 				{
-					render.Font(Render.DefaultUnderlineFont);
-					render.Write("Układ_żył_powierzchownych");
+					render.Font(Render.DefaultBoldFont);
+					render.Write("Układ żył powierzchownych");
 					render.Font(Render.DefaultFont);
 					render.NewLine();
 					render.Write("   ");

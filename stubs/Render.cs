@@ -10,7 +10,6 @@ namespace Lormebex.Printing
     {
         public static readonly Font DefaultFont = new Font(FontFamily.GenericSansSerif, 8.25F);
         public static readonly Font DefaultBoldFont = new Font(FontFamily.GenericSansSerif, 8.25F, FontStyle.Bold);
-        public static readonly Font DefaultUnderlineFont = new Font(FontFamily.GenericSansSerif, 8.25F, FontStyle.Underline);
 
         private readonly StringBuilder text = new StringBuilder();
         private readonly Stack<int> margins = new Stack<int>();

@@ -184,6 +184,7 @@ namespace Zyly.Tests
             Record(segments.First(s => s.Key == Z.ZYLA_ODSTRZ_L_KEY), "niewydolna");
             Record(segments.First(s => s.Key == Z.ZYLA_BIODR_WSPOL_P_KEY), "drożna");
             Record(segments.First(s => s.Key == Z.ZATOKI_PLA_P_KEY), "bez zmian");
+            Record(segments.First(s => s.Key == Z.ZYLA_ODSTRZ_P_KEY), "wydolna");
             Record(segments.First(s => s.Key == Z.PERF_KEY), "niewydolne");
             c.Page9.Komentarz.Text = "Kontrola za rok.";
 
@@ -198,6 +199,8 @@ namespace Zyly.Tests
                 "Kończyna dolna prawa\n" +
                 "   Żyła biodrowa wspólna: drożna\n" +
                 "   Zatoki żylne mięśnia płaszczkowatego: bez zmian\n" +
+                "   Układ żył powierzchownych\n" +
+                "      Żyła odstrzałkowa: wydolna\n" +
                 "Perforatory\n" +
                 "   niewydolne\n" +
                 "Kontrola za rok.\n" +
