@@ -168,45 +168,45 @@ namespace Lormebex.Zyly
 			this[ZYLA_GLEB_L_OB_KEY] = false;
 			this[ZYLA_GLEB_L_KEY] = zyla_L_udowa_gleb;
 
-			ZylaPodkolanowaDataModule zyla_P_podk = new ZylaPodkolanowaDataModule();
-			zyla_P_podk.Initialize();
+			ZylaPodkolanowaDataModule zyla_L_podk = new ZylaPodkolanowaDataModule();
+			zyla_L_podk.Initialize();
 			this[ZYLA_PODK_L_OB_KEY] = false;
-			this[ZYLA_PODK_L_KEY] = zyla_P_podk;
+			this[ZYLA_PODK_L_KEY] = zyla_L_podk;
 
-			ZylaPiszczelowaDataModule zyla_P_piszcz_tyl = new ZylaPiszczelowaDataModule();
-			zyla_P_piszcz_tyl.Initialize();
+			ZylaPiszczelowaDataModule zyla_L_piszcz_tyl = new ZylaPiszczelowaDataModule();
+			zyla_L_piszcz_tyl.Initialize();
 			this[ZYLA_PISZCZ_T_L_OB_KEY] = false;
-			this[ZYLA_PISZCZ_T_L_KEY] = zyla_P_piszcz_tyl;
+			this[ZYLA_PISZCZ_T_L_KEY] = zyla_L_piszcz_tyl;
 
-			ZylaPiszczelowaDataModule zyla_P_piszcz_prz = new ZylaPiszczelowaDataModule();
-			zyla_P_piszcz_prz.Initialize();
+			ZylaPiszczelowaDataModule zyla_L_piszcz_prz = new ZylaPiszczelowaDataModule();
+			zyla_L_piszcz_prz.Initialize();
 			this[ZYLA_PISZCZ_P_L_OB_KEY] = false;
-			this[ZYLA_PISZCZ_P_L_KEY] = zyla_P_piszcz_prz;
+			this[ZYLA_PISZCZ_P_L_KEY] = zyla_L_piszcz_prz;
 
-			ZylaPiszczelowaDataModule zyla_P_strzalk = new ZylaPiszczelowaDataModule();
-			zyla_P_strzalk.Initialize();
+			ZylaPiszczelowaDataModule zyla_L_strzalk = new ZylaPiszczelowaDataModule();
+			zyla_L_strzalk.Initialize();
 			this[ZYLA_STRZALK_L_OB_KEY] = false;
-			this[ZYLA_STRZALK_L_KEY] = zyla_P_strzalk;
+			this[ZYLA_STRZALK_L_KEY] = zyla_L_strzalk;
 
-			ZatokiDataModule zyla_P_zatoki_brzuch = new ZatokiDataModule();
-			zyla_P_zatoki_brzuch.Initialize();
+			ZatokiDataModule zyla_L_zatoki_brzuch = new ZatokiDataModule();
+			zyla_L_zatoki_brzuch.Initialize();
 			this[ZATOKI_BRZUCH_L_OB_KEY] = false;
-			this[ZATOKI_BRZUCH_L_KEY] = zyla_P_zatoki_brzuch;
+			this[ZATOKI_BRZUCH_L_KEY] = zyla_L_zatoki_brzuch;
 
-			ZatokiDataModule zyla_P_zatoki_pla = new ZatokiDataModule();
-			zyla_P_zatoki_pla.Initialize();
+			ZatokiDataModule zyla_L_zatoki_pla = new ZatokiDataModule();
+			zyla_L_zatoki_pla.Initialize();
 			this[ZATOKI_PLA_L_OB_KEY] = false;
-			this[ZATOKI_PLA_L_KEY] = zyla_P_zatoki_pla;
+			this[ZATOKI_PLA_L_KEY] = zyla_L_zatoki_pla;
 
-			ZylaOdpiszczelowaDataModule zyla_P_odpisz = new ZylaOdpiszczelowaDataModule();
-			zyla_P_odpisz.Initialize();
+			ZylaOdpiszczelowaDataModule zyla_L_odpisz = new ZylaOdpiszczelowaDataModule();
+			zyla_L_odpisz.Initialize();
 			this[ZYLA_ODPISZCZ_L_OB_KEY] = false;
-			this[ZYLA_ODPISZCZ_L_KEY] = zyla_P_odpisz;
+			this[ZYLA_ODPISZCZ_L_KEY] = zyla_L_odpisz;
 
-			ZylaOdstrzalkowaDataModule zyla_P_odstrz = new ZylaOdstrzalkowaDataModule();
-			zyla_P_odstrz.Initialize();
+			ZylaOdstrzalkowaDataModule zyla_L_odstrz = new ZylaOdstrzalkowaDataModule();
+			zyla_L_odstrz.Initialize();
 			this[ZYLA_ODSTRZ_L_OB_KEY] = false;
-			this[ZYLA_ODSTRZ_L_KEY] = zyla_P_odstrz;
+			this[ZYLA_ODSTRZ_L_KEY] = zyla_L_odstrz;
 
 			// Right-leg keys, in the same order as the left leg.
 			ZylaBiodrowaDataModule zyla_P_biodr_wspol = new ZylaBiodrowaDataModule();
@@ -234,50 +234,50 @@ namespace Lormebex.Zyly
 			this[ZYLA_GLEB_P_OB_KEY] = false;
 			this[ZYLA_GLEB_P_KEY] = zyla_P_udowa_gleb;
 
-			ZylaPodkolanowaDataModule zyla_L_podk = new ZylaPodkolanowaDataModule();
-			zyla_L_podk.Initialize();
+			ZylaPodkolanowaDataModule zyla_P_podk = new ZylaPodkolanowaDataModule();
+			zyla_P_podk.Initialize();
 			this[ZYLA_PODK_P_OB_KEY] = false;
-			this[ZYLA_PODK_P_KEY] = zyla_L_podk;
+			this[ZYLA_PODK_P_KEY] = zyla_P_podk;
 
-			ZylaPiszczelowaDataModule zyla_L_piszcz_tyl = new ZylaPiszczelowaDataModule();
-			zyla_L_piszcz_tyl.Initialize();
+			ZylaPiszczelowaDataModule zyla_P_piszcz_tyl = new ZylaPiszczelowaDataModule();
+			zyla_P_piszcz_tyl.Initialize();
 			this[ZYLA_PISZCZ_T_P_OB_KEY] = false;
-			this[ZYLA_PISZCZ_T_P_KEY] = zyla_L_piszcz_tyl;
+			this[ZYLA_PISZCZ_T_P_KEY] = zyla_P_piszcz_tyl;
 
-			ZylaPiszczelowaDataModule zyla_L_piszcz_prz = new ZylaPiszczelowaDataModule();
-			zyla_L_piszcz_prz.Initialize();
+			ZylaPiszczelowaDataModule zyla_P_piszcz_prz = new ZylaPiszczelowaDataModule();
+			zyla_P_piszcz_prz.Initialize();
 			this[ZYLA_PISZCZ_P_P_OB_KEY] = false;
-			this[ZYLA_PISZCZ_P_P_KEY] = zyla_L_piszcz_prz;
+			this[ZYLA_PISZCZ_P_P_KEY] = zyla_P_piszcz_prz;
 
-			ZylaPiszczelowaDataModule zyla_L_strzalk = new ZylaPiszczelowaDataModule();
-			zyla_L_strzalk.Initialize();
+			ZylaPiszczelowaDataModule zyla_P_strzalk = new ZylaPiszczelowaDataModule();
+			zyla_P_strzalk.Initialize();
 			this[ZYLA_STRZALK_P_OB_KEY] = false;
-			this[ZYLA_STRZALK_P_KEY] = zyla_L_strzalk;
+			this[ZYLA_STRZALK_P_KEY] = zyla_P_strzalk;
 
-			ZatokiDataModule zyla_L_zatoki_brzuch = new ZatokiDataModule();
-			zyla_L_zatoki_brzuch.Initialize();
+			ZatokiDataModule zyla_P_zatoki_brzuch = new ZatokiDataModule();
+			zyla_P_zatoki_brzuch.Initialize();
 			this[ZATOKI_BRZUCH_P_OB_KEY] = false;
-			this[ZATOKI_BRZUCH_P_KEY] = zyla_L_zatoki_brzuch;
+			this[ZATOKI_BRZUCH_P_KEY] = zyla_P_zatoki_brzuch;
 
-			ZatokiDataModule zyla_L_zatoki_pla = new ZatokiDataModule();
-			zyla_L_zatoki_pla.Initialize();
+			ZatokiDataModule zyla_P_zatoki_pla = new ZatokiDataModule();
+			zyla_P_zatoki_pla.Initialize();
 			this[ZATOKI_PLA_P_OB_KEY] = false;
-			this[ZATOKI_PLA_P_KEY] = zyla_L_zatoki_pla;
+			this[ZATOKI_PLA_P_KEY] = zyla_P_zatoki_pla;
 
-			ZylaOdpiszczelowaDataModule zyla_L_odpisz = new ZylaOdpiszczelowaDataModule();
-			zyla_L_odpisz.Initialize();
+			ZylaOdpiszczelowaDataModule zyla_P_odpisz = new ZylaOdpiszczelowaDataModule();
+			zyla_P_odpisz.Initialize();
 			this[ZYLA_ODPISZCZ_P_OB_KEY] = false;
-			this[ZYLA_ODPISZCZ_P_KEY] = zyla_L_odpisz;
+			this[ZYLA_ODPISZCZ_P_KEY] = zyla_P_odpisz;
 
-			ZylaOdstrzalkowaDataModule zyla_L_odstrz = new ZylaOdstrzalkowaDataModule();
-			zyla_L_odstrz.Initialize();
+			ZylaOdstrzalkowaDataModule zyla_P_odstrz = new ZylaOdstrzalkowaDataModule();
+			zyla_P_odstrz.Initialize();
 			this[ZYLA_ODSTRZ_P_OB_KEY] = false;
-			this[ZYLA_ODSTRZ_P_KEY] = zyla_L_odstrz;
+			this[ZYLA_ODSTRZ_P_KEY] = zyla_P_odstrz;
 
-			PerforatoryDataModule zyla_L_perf = new PerforatoryDataModule();
-			zyla_L_perf.Initialize();
+			PerforatoryDataModule perforatory = new PerforatoryDataModule();
+			perforatory.Initialize();
 			this[PERF_OB_KEY] = false;
-			this[PERF_KEY] = zyla_L_perf;
+			this[PERF_KEY] = perforatory;
 
 			// Starting with an empty comment lets FillRender's EmptyVal check skip the comment
 			// line.
