@@ -93,7 +93,7 @@ namespace Lormebex.Zyly
                 ZylaGlebCheck.TabIndex = 3;
                 ZylaGlebCheck.Text = "Żyła głęboka uda";
                 ZylaGlebCheck.CheckedChanged += new
-                    System.EventHandler(this.ZylaZewCheck_CheckedChanged);
+                    System.EventHandler(this.ZylaGlebCheck_CheckedChanged);
             }
 
             {
@@ -114,7 +114,7 @@ namespace Lormebex.Zyly
                 ZylaUdowaGleboka.Size = new System.Drawing.Size(576, 96);
                 ZylaUdowaGleboka.TabIndex = 0;
                 ZylaUdowaGleboka.Load += new
-                    System.EventHandler(this.zylaBiodrowaZewnetrzna_Load);
+                    System.EventHandler(this.ZylaUdowaGleboka_Load);
 
             }
 
@@ -124,7 +124,7 @@ namespace Lormebex.Zyly
             this.Controls.Add(this.ZylaGroup);
             this.Name = "Page4";
             this.Size = new System.Drawing.Size(592, 392);
-            this.Load += new System.EventHandler(this.Page3_Load);
+            this.Load += new System.EventHandler(this.Page4_Load);
             this.ZylaGroup.ResumeLayout(false);
             this.ZylaGlebGroup.ResumeLayout(false);
             this.ResumeLayout(false);
@@ -138,21 +138,20 @@ namespace Lormebex.Zyly
             ZylaGroup.Enabled = ZylaCheck.Checked;
         }
 
-        private void Page3_Load(object sender, System.EventArgs e)
+        private void Page4_Load(object sender, System.EventArgs e)
         {
 
         }
 
-        private void zylaBiodrowaZewnetrzna_Load(object sender, System.EventArgs e)
+        private void ZylaUdowaGleboka_Load(object sender, System.EventArgs e)
         {
 
         }
 
         /// <summary>
-        /// Despite its name, this handler is wired to ZylaGlebCheck, so it drives only
-        /// ZylaGlebGroup. Ticking unlocks the section and unticking greys it out.
+        /// Drives only ZylaGlebGroup. Ticking unlocks the section and unticking greys it out.
         /// </summary>
-        private void ZylaZewCheck_CheckedChanged(object sender, System.EventArgs e)
+        private void ZylaGlebCheck_CheckedChanged(object sender, System.EventArgs e)
         {
             ZylaGlebGroup.Enabled = ZylaGlebCheck.Checked;
         }

@@ -62,7 +62,7 @@ public class Page6 : System.Windows.Forms.UserControl
 			this.ZylaPiszczeloweCheck.Size = new System.Drawing.Size(176, 24);
 			this.ZylaPiszczeloweCheck.TabIndex = 0;
 			this.ZylaPiszczeloweCheck.Text = "Żyły piszczelowe przednie";
-			this.ZylaPiszczeloweCheck.CheckedChanged += new System.EventHandler(this.ZylaPodkolanowaCheck_CheckedChanged);
+			this.ZylaPiszczeloweCheck.CheckedChanged += new System.EventHandler(this.ZylaPiszczeloweCheck_CheckedChanged);
 			// 
 			// ZylaPiszczelowegroup
 			// 
@@ -93,7 +93,7 @@ public class Page6 : System.Windows.Forms.UserControl
 			this.ZylyStrzalkoweCheck.Size = new System.Drawing.Size(124, 24);
 			this.ZylyStrzalkoweCheck.TabIndex = 2;
 			this.ZylyStrzalkoweCheck.Text = "Żyły strzałkowe";
-			this.ZylyStrzalkoweCheck.CheckedChanged += new System.EventHandler(this.ZylyPiszczeloweCheck_CheckedChanged);
+			this.ZylyStrzalkoweCheck.CheckedChanged += new System.EventHandler(this.ZylyStrzalkoweCheck_CheckedChanged);
 			// 
 			// ZylyStrzalkoweGroup
 			// 
@@ -123,7 +123,7 @@ public class Page6 : System.Windows.Forms.UserControl
 			this.Controls.Add(this.ZylaPiszczelowegroup);
 			this.Name = "Page6";
 			this.Size = new System.Drawing.Size(592, 392);
-			this.Load += new System.EventHandler(this.Page5_Load);
+			this.Load += new System.EventHandler(this.Page6_Load);
 			this.ZylaPiszczelowegroup.ResumeLayout(false);
 			this.ZylyStrzalkoweGroup.ResumeLayout(false);
 			this.ResumeLayout(false);
@@ -132,23 +132,22 @@ public class Page6 : System.Windows.Forms.UserControl
 	#endregion
 
 	/// <summary>
-	/// Wired to Load but empty; the name does not match this page.
+	/// Wired to Load but empty.
 	/// </summary>
-	private void Page5_Load(object sender,EventArgs e)
+	private void Page6_Load(object sender,EventArgs e)
 	{
 
 	}
-	private void ZylaPodkolanowaCheck_CheckedChanged(object sender, EventArgs e)
+	private void ZylaPiszczeloweCheck_CheckedChanged(object sender, EventArgs e)
 	{
 		// Disabling the group also disables the nested detail control; its values are kept, not
 		// cleared.
 		ZylaPiszczelowegroup.Enabled = ZylaPiszczeloweCheck.Checked;
 	}
 	/// <summary>
-	/// Despite its name, this handler is wired to the peroneal checkbox and toggles the peroneal
-	/// group.
+	/// Wired to the peroneal checkbox; it toggles the peroneal group.
 	/// </summary>
-	private void ZylyPiszczeloweCheck_CheckedChanged(object sender, EventArgs e)
+	private void ZylyStrzalkoweCheck_CheckedChanged(object sender, EventArgs e)
 	{
 		ZylyStrzalkoweGroup.Enabled = ZylyStrzalkoweCheck.Checked;
 	}

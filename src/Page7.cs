@@ -62,7 +62,7 @@ public class Page7 : System.Windows.Forms.UserControl
 			this.ZatokiBrzuchCheck.Size = new System.Drawing.Size(216, 24);
 			this.ZatokiBrzuchCheck.TabIndex = 0;
 			this.ZatokiBrzuchCheck.Text = "Zatoki żylne mięśnia brzuchatego";
-			this.ZatokiBrzuchCheck.CheckedChanged += new System.EventHandler(this.ZylaPodkolanowaCheck_CheckedChanged);
+			this.ZatokiBrzuchCheck.CheckedChanged += new System.EventHandler(this.ZatokiBrzuchCheck_CheckedChanged);
 			// 
 			// ZatokiBrzuchGroup
 			// 
@@ -93,7 +93,7 @@ public class Page7 : System.Windows.Forms.UserControl
 			this.ZatokiPlaszczCheck.Size = new System.Drawing.Size(250, 24);
 			this.ZatokiPlaszczCheck.TabIndex = 2;
 			this.ZatokiPlaszczCheck.Text = "Zatoki żylne mięśnia płaszczkowatego";
-			this.ZatokiPlaszczCheck.CheckedChanged += new System.EventHandler(this.ZylyPiszczeloweCheck_CheckedChanged);
+			this.ZatokiPlaszczCheck.CheckedChanged += new System.EventHandler(this.ZatokiPlaszczCheck_CheckedChanged);
 			// 
 			// ZatokiPlaszczGroup
 			// 
@@ -123,7 +123,7 @@ public class Page7 : System.Windows.Forms.UserControl
 			this.Controls.Add(this.ZatokiBrzuchGroup);
 			this.Name = "Page7";
 			this.Size = new System.Drawing.Size(592, 296);
-			this.Load += new System.EventHandler(this.Page5_Load);
+			this.Load += new System.EventHandler(this.Page7_Load);
 			this.ZatokiBrzuchGroup.ResumeLayout(false);
 			this.ZatokiPlaszczGroup.ResumeLayout(false);
 			this.ResumeLayout(false);
@@ -134,19 +134,19 @@ public class Page7 : System.Windows.Forms.UserControl
 	/// <summary>
 	/// Subscribed to Load but does nothing.
 	/// </summary>
-	private void Page5_Load(object sender,EventArgs e)
+	private void Page7_Load(object sender,EventArgs e)
 	{
 
 	}
-	private void ZylaPodkolanowaCheck_CheckedChanged(object sender, EventArgs e)
+	private void ZatokiBrzuchCheck_CheckedChanged(object sender, EventArgs e)
 	{
-		// Toggles the gastrocnemius sinus panel; the handler name is reused from another page.
+		// Toggles the gastrocnemius sinus panel.
 		ZatokiBrzuchGroup.Enabled = ZatokiBrzuchCheck.Checked;
 	}
 	/// <summary>
 	/// Wired to the soleus sinus checkbox, so this enables or disables the soleus panel.
 	/// </summary>
-	private void ZylyPiszczeloweCheck_CheckedChanged(object sender, EventArgs e)
+	private void ZatokiPlaszczCheck_CheckedChanged(object sender, EventArgs e)
 	{
 		ZatokiPlaszczGroup.Enabled = ZatokiPlaszczCheck.Checked;
 	}
