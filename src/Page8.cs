@@ -17,7 +17,7 @@ public class Page8 : System.Windows.Forms.UserControl
 	public Lormebex.Zyly.ZylaOdpiszczelowa ZylaOdpiszczelowaWielka;
 	public System.Windows.Forms.CheckBox ZylaOdstrzalkowaCheck;
 	public System.Windows.Forms.GroupBox ZylaOdstrzalkowaGroup;
-	public Lormebex.Zyly.ZylaOdstrzalkowa ZylaOdstrzlkowa;
+	public Lormebex.Zyly.ZylaOdstrzalkowa ZylaOdstrzalkowa;
 	/// <summary> 
 	/// Required designer variable.
 	/// </summary>
@@ -49,7 +49,7 @@ public class Page8 : System.Windows.Forms.UserControl
 			this.ZylaOdpiszCheck = new System.Windows.Forms.CheckBox();
 			this.ZylaOdstrzalkowaCheck = new System.Windows.Forms.CheckBox();
 			this.ZylaOdstrzalkowaGroup = new System.Windows.Forms.GroupBox();
-			this.ZylaOdstrzlkowa = new Lormebex.Zyly.ZylaOdstrzalkowa();
+			this.ZylaOdstrzalkowa = new Lormebex.Zyly.ZylaOdstrzalkowa();
 			this.ZylaOdpiszczGroup.SuspendLayout();
 			this.ZylaOdstrzalkowaGroup.SuspendLayout();
 			this.SuspendLayout();
@@ -109,7 +109,7 @@ public class Page8 : System.Windows.Forms.UserControl
 			// 
 			// ZylaOdstrzalkowaGroup
 			// 
-			this.ZylaOdstrzalkowaGroup.Controls.Add(this.ZylaOdstrzlkowa);
+			this.ZylaOdstrzalkowaGroup.Controls.Add(this.ZylaOdstrzalkowa);
 			this.ZylaOdstrzalkowaGroup.Enabled = false;
 			this.ZylaOdstrzalkowaGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.ZylaOdstrzalkowaGroup.Location = new System.Drawing.Point(0, 368);
@@ -118,12 +118,12 @@ public class Page8 : System.Windows.Forms.UserControl
 			this.ZylaOdstrzalkowaGroup.TabIndex = 3;
 			this.ZylaOdstrzalkowaGroup.TabStop = false;
 			// 
-			// ZylaOdstrzlkowa
+			// ZylaOdstrzalkowa
 			// 
-			this.ZylaOdstrzlkowa.Location = new System.Drawing.Point(8, 16);
-			this.ZylaOdstrzlkowa.Name = "ZylaOdstrzlkowa";
-			this.ZylaOdstrzlkowa.Size = new System.Drawing.Size(576, 240);
-			this.ZylaOdstrzlkowa.TabIndex = 0;
+			this.ZylaOdstrzalkowa.Location = new System.Drawing.Point(8, 16);
+			this.ZylaOdstrzalkowa.Name = "ZylaOdstrzalkowa";
+			this.ZylaOdstrzalkowa.Size = new System.Drawing.Size(576, 240);
+			this.ZylaOdstrzalkowa.TabIndex = 0;
 			// 
 			// Page8
 			// 

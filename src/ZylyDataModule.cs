@@ -360,7 +360,7 @@ namespace Lormebex.Zyly
 				ret.Register(ZYLA_ODPISZCZ_L_OB_KEY, c.ZylaOdpiszCheck, typeof(bool));
 				ret.Register(ZYLA_ODPISZCZ_L_KEY, c.ZylaOdpiszczelowaWielka, typeof(ZylaOdpiszczelowaDataModule));
 				ret.Register(ZYLA_ODSTRZ_L_OB_KEY, c.ZylaOdstrzalkowaCheck, typeof(bool));
-				ret.Register(ZYLA_ODSTRZ_L_KEY, c.ZylaOdstrzlkowa, typeof(ZylaOdstrzalkowaDataModule));
+				ret.Register(ZYLA_ODSTRZ_L_KEY, c.ZylaOdstrzalkowa, typeof(ZylaOdstrzalkowaDataModule));
 			}
 
 			// These right-leg branches mirror the left-leg ones above them, using the same control
@@ -418,7 +418,7 @@ namespace Lormebex.Zyly
 				ret.Register(ZYLA_ODPISZCZ_P_OB_KEY, c.ZylaOdpiszCheck, typeof(bool));
 				ret.Register(ZYLA_ODPISZCZ_P_KEY, c.ZylaOdpiszczelowaWielka, typeof(ZylaOdpiszczelowaDataModule));
 				ret.Register(ZYLA_ODSTRZ_P_OB_KEY, c.ZylaOdstrzalkowaCheck, typeof(bool));
-				ret.Register(ZYLA_ODSTRZ_P_KEY, c.ZylaOdstrzlkowa, typeof(ZylaOdstrzalkowaDataModule));
+				ret.Register(ZYLA_ODSTRZ_P_KEY, c.ZylaOdstrzalkowa, typeof(ZylaOdstrzalkowaDataModule));
 			}
 
 			// Page9 also carries the free-text comment and the examiner, bound as strings.

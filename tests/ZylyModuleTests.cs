@@ -48,7 +48,7 @@ namespace Zyly.Tests
                 SegmentOf(c.Page7.ZatokiBrzuchCheck, c.Page7.ZatokiBrzuchGroup, c.Page7.ZatokiBrzuch, Z.ZATOKI_BRZUCH_L_OB_KEY, Z.ZATOKI_BRZUCH_L_KEY),
                 SegmentOf(c.Page7.ZatokiPlaszczCheck, c.Page7.ZatokiPlaszczGroup, c.Page7.ZatokiPlaszcz, Z.ZATOKI_PLA_L_OB_KEY, Z.ZATOKI_PLA_L_KEY),
                 SegmentOf(c.Page8.ZylaOdpiszCheck, c.Page8.ZylaOdpiszczGroup, c.Page8.ZylaOdpiszczelowaWielka, Z.ZYLA_ODPISZCZ_L_OB_KEY, Z.ZYLA_ODPISZCZ_L_KEY),
-                SegmentOf(c.Page8.ZylaOdstrzalkowaCheck, c.Page8.ZylaOdstrzalkowaGroup, c.Page8.ZylaOdstrzlkowa, Z.ZYLA_ODSTRZ_L_OB_KEY, Z.ZYLA_ODSTRZ_L_KEY),
+                SegmentOf(c.Page8.ZylaOdstrzalkowaCheck, c.Page8.ZylaOdstrzalkowaGroup, c.Page8.ZylaOdstrzalkowa, Z.ZYLA_ODSTRZ_L_OB_KEY, Z.ZYLA_ODSTRZ_L_KEY),
                 SegmentOf(c.Page3P.ZylaCheck, c.Page3P.ZylaGroup, c.Page3P.ZylaBiodrowaWspolna, Z.ZYLA_BIODR_WSPOL_P_OB_KEY, Z.ZYLA_BIODR_WSPOL_P_KEY),
                 SegmentOf(c.Page3P.ZylaZewCheck, c.Page3P.ZylaZewGroup, c.Page3P.zylaBiodrowaZewnetrzna, Z.ZYLA_BIODR_ZEW_P_OB_KEY, Z.ZYLA_BIODR_ZEW_P_KEY),
                 SegmentOf(c.Page3P.ZylaUdowaCheck, c.Page3P.ZylaUdowaGroup, c.Page3P.ZylaUdowaWspolna, Z.ZYLA_UDOWA_WSPOL_P_OB_KEY, Z.ZYLA_UDOWA_WSPOL_P_KEY),
@@ -61,7 +61,7 @@ namespace Zyly.Tests
                 SegmentOf(c.Page7P.ZatokiBrzuchCheck, c.Page7P.ZatokiBrzuchGroup, c.Page7P.ZatokiBrzuch, Z.ZATOKI_BRZUCH_P_OB_KEY, Z.ZATOKI_BRZUCH_P_KEY),
                 SegmentOf(c.Page7P.ZatokiPlaszczCheck, c.Page7P.ZatokiPlaszczGroup, c.Page7P.ZatokiPlaszcz, Z.ZATOKI_PLA_P_OB_KEY, Z.ZATOKI_PLA_P_KEY),
                 SegmentOf(c.Page8P.ZylaOdpiszCheck, c.Page8P.ZylaOdpiszczGroup, c.Page8P.ZylaOdpiszczelowaWielka, Z.ZYLA_ODPISZCZ_P_OB_KEY, Z.ZYLA_ODPISZCZ_P_KEY),
-                SegmentOf(c.Page8P.ZylaOdstrzalkowaCheck, c.Page8P.ZylaOdstrzalkowaGroup, c.Page8P.ZylaOdstrzlkowa, Z.ZYLA_ODSTRZ_P_OB_KEY, Z.ZYLA_ODSTRZ_P_KEY),
+                SegmentOf(c.Page8P.ZylaOdstrzalkowaCheck, c.Page8P.ZylaOdstrzalkowaGroup, c.Page8P.ZylaOdstrzalkowa, Z.ZYLA_ODSTRZ_P_OB_KEY, Z.ZYLA_ODSTRZ_P_KEY),
                 SegmentOf(c.Page9.PerforatoryCheck, c.Page9.PerforatoryGroup, c.Page9.Perforatory, Z.PERF_OB_KEY, Z.PERF_KEY),
             };
         }
