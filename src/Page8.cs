@@ -12,7 +12,7 @@ public class Page8 : System.Windows.Forms.UserControl
 {
 	#region windows componenet
 	public System.Windows.Forms.GroupBox ZylaOdpiszczGroup;
-	private System.Windows.Forms.Label label1;
+	private System.Windows.Forms.Label UkladLabel;
 	public System.Windows.Forms.CheckBox ZylaOdpiszCheck;
 	public Lormebex.Zyly.ZylaOdpiszczelowa ZylaOdpiszczelowaWielka;
 	public System.Windows.Forms.CheckBox ZylaOdstrzalkowaCheck;
@@ -45,7 +45,7 @@ public class Page8 : System.Windows.Forms.UserControl
 	{
 			this.ZylaOdpiszczGroup = new System.Windows.Forms.GroupBox();
 			this.ZylaOdpiszczelowaWielka = new Lormebex.Zyly.ZylaOdpiszczelowa();
-			this.label1 = new System.Windows.Forms.Label();
+			this.UkladLabel = new System.Windows.Forms.Label();
 			this.ZylaOdpiszCheck = new System.Windows.Forms.CheckBox();
 			this.ZylaOdstrzalkowaCheck = new System.Windows.Forms.CheckBox();
 			this.ZylaOdstrzalkowaGroup = new System.Windows.Forms.GroupBox();
@@ -73,17 +73,17 @@ public class Page8 : System.Windows.Forms.UserControl
 			this.ZylaOdpiszczelowaWielka.Size = new System.Drawing.Size(576, 312);
 			this.ZylaOdpiszczelowaWielka.TabIndex = 0;
 			// 
-			// label1
+			// UkladLabel
 			// 
-			this.label1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.label1.ForeColor = System.Drawing.SystemColors.ActiveCaption;
-			this.label1.Location = new System.Drawing.Point(0, 4);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(160, 23);
-			this.label1.TabIndex = 1;
-			this.label1.Text = "Układ żył powierzchownych";
-			this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.UkladLabel.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.UkladLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.UkladLabel.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+			this.UkladLabel.Location = new System.Drawing.Point(0, 4);
+			this.UkladLabel.Name = "UkladLabel";
+			this.UkladLabel.Size = new System.Drawing.Size(160, 23);
+			this.UkladLabel.TabIndex = 1;
+			this.UkladLabel.Text = "Układ żył powierzchownych";
+			this.UkladLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// ZylaOdpiszCheck
 			// 
@@ -130,7 +130,7 @@ public class Page8 : System.Windows.Forms.UserControl
 			this.Controls.Add(this.ZylaOdstrzalkowaCheck);
 			this.Controls.Add(this.ZylaOdstrzalkowaGroup);
 			this.Controls.Add(this.ZylaOdpiszCheck);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this.UkladLabel);
 			this.Controls.Add(this.ZylaOdpiszczGroup);
 			this.Name = "Page8";
 			this.Size = new System.Drawing.Size(592, 632);

@@ -15,13 +15,13 @@ public class Page9 : System.Windows.Forms.UserControl
 	public System.Windows.Forms.CheckBox PerforatoryCheck;
 	public System.Windows.Forms.GroupBox PerforatoryGroup;
 	public Lormebex.Zyly.Perforatory Perforatory;
-	private System.Windows.Forms.Label label1;
+	private System.Windows.Forms.Label KomentarzLabel;
 	public System.Windows.Forms.TextBox Komentarz;
-	private System.Windows.Forms.Label label4;
+	private System.Windows.Forms.Label BadanieWykonalLabel;
 	/// <summary>
-	/// A TextBox despite its name; it is created disabled, so only code sets it.
+	/// Created disabled, so only code sets it.
 	/// </summary>
-	public System.Windows.Forms.TextBox BadanieWykonalCombo;
+	public System.Windows.Forms.TextBox BadanieWykonal;
 	/// <summary> 
 	/// Required designer variable.
 	/// </summary>
@@ -50,10 +50,10 @@ public class Page9 : System.Windows.Forms.UserControl
 			this.PerforatoryCheck = new System.Windows.Forms.CheckBox();
 			this.PerforatoryGroup = new System.Windows.Forms.GroupBox();
 			this.Perforatory = new Lormebex.Zyly.Perforatory();
-			this.label1 = new System.Windows.Forms.Label();
+			this.KomentarzLabel = new System.Windows.Forms.Label();
 			this.Komentarz = new System.Windows.Forms.TextBox();
-			this.label4 = new System.Windows.Forms.Label();
-			this.BadanieWykonalCombo = new System.Windows.Forms.TextBox();
+			this.BadanieWykonalLabel = new System.Windows.Forms.Label();
+			this.BadanieWykonal = new System.Windows.Forms.TextBox();
 			this.PerforatoryGroup.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -88,14 +88,14 @@ public class Page9 : System.Windows.Forms.UserControl
 			this.Perforatory.Size = new System.Drawing.Size(576, 240);
 			this.Perforatory.TabIndex = 0;
 			// 
-			// label1
+			// KomentarzLabel
 			// 
-			this.label1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label1.Location = new System.Drawing.Point(0, 284);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(72, 23);
-			this.label1.TabIndex = 2;
-			this.label1.Text = "Komentarz";
+			this.KomentarzLabel.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.KomentarzLabel.Location = new System.Drawing.Point(0, 284);
+			this.KomentarzLabel.Name = "KomentarzLabel";
+			this.KomentarzLabel.Size = new System.Drawing.Size(72, 23);
+			this.KomentarzLabel.TabIndex = 2;
+			this.KomentarzLabel.Text = "Komentarz";
 			// 
 			// Komentarz
 			// 
@@ -106,31 +106,31 @@ public class Page9 : System.Windows.Forms.UserControl
 			this.Komentarz.Size = new System.Drawing.Size(520, 112);
 			this.Komentarz.TabIndex = 3;
 			// 
-			// label4
+			// BadanieWykonalLabel
 			// 
-			this.label4.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label4.Location = new System.Drawing.Point(0, 403);
-			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(100, 23);
-			this.label4.TabIndex = 4;
-			this.label4.Text = "Badanie wykonał";
+			this.BadanieWykonalLabel.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.BadanieWykonalLabel.Location = new System.Drawing.Point(0, 403);
+			this.BadanieWykonalLabel.Name = "BadanieWykonalLabel";
+			this.BadanieWykonalLabel.Size = new System.Drawing.Size(100, 23);
+			this.BadanieWykonalLabel.TabIndex = 4;
+			this.BadanieWykonalLabel.Text = "Badanie wykonał";
 			// 
-			// BadanieWykonalCombo
+			// BadanieWykonal
 			// 
-			this.BadanieWykonalCombo.Enabled = false;
-			this.BadanieWykonalCombo.Location = new System.Drawing.Point(104, 400);
-			this.BadanieWykonalCombo.MaxLength = 1000;
-			this.BadanieWykonalCombo.Multiline = true;
-			this.BadanieWykonalCombo.Name = "BadanieWykonalCombo";
-			this.BadanieWykonalCombo.Size = new System.Drawing.Size(216, 32);
-			this.BadanieWykonalCombo.TabIndex = 6;
+			this.BadanieWykonal.Enabled = false;
+			this.BadanieWykonal.Location = new System.Drawing.Point(104, 400);
+			this.BadanieWykonal.MaxLength = 1000;
+			this.BadanieWykonal.Multiline = true;
+			this.BadanieWykonal.Name = "BadanieWykonal";
+			this.BadanieWykonal.Size = new System.Drawing.Size(216, 32);
+			this.BadanieWykonal.TabIndex = 6;
 			// 
 			// Page9
 			// 
-			this.Controls.Add(this.BadanieWykonalCombo);
-			this.Controls.Add(this.label4);
+			this.Controls.Add(this.BadanieWykonal);
+			this.Controls.Add(this.BadanieWykonalLabel);
 			this.Controls.Add(this.Komentarz);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this.KomentarzLabel);
 			this.Controls.Add(this.PerforatoryCheck);
 			this.Controls.Add(this.PerforatoryGroup);
 			this.Name = "Page9";

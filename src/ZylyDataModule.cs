@@ -282,8 +282,8 @@ namespace Lormebex.Zyly
 			// Starting with an empty comment lets FillRender's EmptyVal check skip the comment
 			// line.
 			this[KOMENT_KEY] = "";
-			// The examiner defaults to the signature of the logged-in user. Page9 can change it
-			// through its combo box.
+			// The examiner defaults to the signature of the logged-in user. Page9 shows it in
+			// BadanieWykonal.
 			this[BADANIE_KEY] = User.Current.Podpis;
 		}
 
@@ -428,7 +428,7 @@ namespace Lormebex.Zyly
 				ret.Register(PERF_OB_KEY, c.PerforatoryCheck, typeof(bool));
 				ret.Register(PERF_KEY, c.Perforatory, typeof(PerforatoryDataModule));
 				ret.Register(KOMENT_KEY, c.Komentarz, typeof(string));
-				ret.Register(BADANIE_KEY, c.BadanieWykonalCombo, typeof(string));
+				ret.Register(BADANIE_KEY, c.BadanieWykonal, typeof(string));
 			}
 
 			return ret;

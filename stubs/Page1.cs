@@ -5,7 +5,7 @@ namespace Lormebex
 {
     public class Page1 : System.Windows.Forms.UserControl
     {
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label PacjentLabel;
         public System.Windows.Forms.TextBox Pacjent;
 
         public Page1()
@@ -15,14 +15,14 @@ namespace Lormebex
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
+            this.PacjentLabel = new System.Windows.Forms.Label();
             this.Pacjent = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
 
-            this.label1.Location = new System.Drawing.Point(0, 4);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(72, 23);
-            this.label1.Text = "Pacjent";
+            this.PacjentLabel.Location = new System.Drawing.Point(0, 4);
+            this.PacjentLabel.Name = "PacjentLabel";
+            this.PacjentLabel.Size = new System.Drawing.Size(72, 23);
+            this.PacjentLabel.Text = "Pacjent";
 
             this.Pacjent.Location = new System.Drawing.Point(72, 0);
             this.Pacjent.Name = "Pacjent";
@@ -30,7 +30,7 @@ namespace Lormebex
             this.Pacjent.TabIndex = 0;
 
             this.Controls.Add(this.Pacjent);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.PacjentLabel);
             this.Name = "Page1";
             this.Size = new System.Drawing.Size(592, 32);
             this.ResumeLayout(false);

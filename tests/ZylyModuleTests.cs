@@ -109,7 +109,7 @@ namespace Zyly.Tests
             });
             Assert.Equal("Kończyna dolna prawa", c.Page3P.KonczynaLabel.Text);
             Assert.Equal("", c.Page9.Komentarz.Text);
-            Assert.Equal(User.Current.Podpis, c.Page9.BadanieWykonalCombo.Text);
+            Assert.Equal(User.Current.Podpis, c.Page9.BadanieWykonal.Text);
         }
 
         [Fact]
